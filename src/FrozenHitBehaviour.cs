@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FrozenHitBehaviour : MonoBehaviour
+{
+    public BallSkinInfo defaultSkinInfo;
+}
